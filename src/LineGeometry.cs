@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class LineGeometry:Geometry{public Point StartPoint{get;set;}public Point EndPoint{get;set;}public override GeometryType Type{get{return GeometryType.Line;}}}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class LineSegment:PathSegment{private Point _point;public Point Point{get{return _point;}set{_point=value;}}public LineSegment(Point point){this.Point=point;}public LineSegment(){}public override PathSegmentType Type{get{return PathSegmentType.Line;}}}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class PathGeometry:Geometry{public PathGeometry(){Figures=new PathFigureCollection();}public PathFigureCollection Figures{get;set;}public override GeometryType Type{get{return GeometryType.Path;}}}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class PolyBezierSegment:PathSegment{public PolyBezierSegment(){Points=new PointCollection();}public PointCollection Points{get;set;}public override PathSegmentType Type{get{return PathSegmentType.PolyBezier;}}}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class RectangleGeometry:Geometry{public Rect Rect{get;set;}public double RadiusX{get;set;}public double RadiusY{get;set;}public override GeometryType Type{get{return GeometryType.Rectangle;}}}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class ScaleTransform:Transform{public double ScaleX{get;set;}public double ScaleY{get;set;}public double CenterX{get;set;}public double CenterY{get;set;}}}
