@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Components{class DependencyObject{}}

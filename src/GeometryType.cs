@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{enum GeometryType{Group,Line,Rectangle,Ellipse,Path}}

@@ -1,0 +1,2 @@
+using System;
+namespace Infragistics.Portable.Runtime{class InlinePropertyAttribute:Attribute{}}

@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{enum PathSegmentType{Line,Bezier,PolyBezier,PolyLine,Arc}}

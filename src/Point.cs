@@ -1,0 +1,1 @@
+namespace Infragistics.Portable.Graphics.Media{class Point{public Point(double x,double y){X=x;Y=y;}public double X{get;set;}public double Y{get;set;}}}

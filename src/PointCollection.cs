@@ -1,0 +1,3 @@
+using System.Collections.Generic;
+using Infragistics.Portable.Runtime;
+namespace Infragistics.Portable.Graphics.Media{[InlineItemAccess]class PointCollection:List<Point>{}}

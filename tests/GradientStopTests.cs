@@ -1,0 +1,3 @@
+using Infragistics.Portable.Graphics.Media;
+using Xunit;
+namespace Graphics.Media.Tests{public class GradientStopTests{[Fact]public void FillGivenAsNameOrHexGivesThatColor(){Assert.Equal("#FFFF0000",new GradientStop{Fill="Red"}.Color.ColorString);Assert.Equal("#80FF0000",new GradientStop{Fill="#80FF0000"}.Color.ColorString);Assert.Equal("#FF00FF00",new GradientStop{Fill="#00ff00"}.Color.ColorString);}[Fact]public void SettingColorSetsFill(){var stop=new GradientStop{Color=new GradientStop{Fill="Blue"}.Color};Assert.Equal("#FF0000FF",stop.Fill);}[Fact]public void CloneEqualsOriginalAndOtherOffsetDoesNot(){var stop=new GradientStop{Offset=0.5,Fill="Red"};Assert.Equal(stop,stop.Clone());Assert.NotEqual(stop,new GradientStop{Offset=1,Fill="Red"});}}}
